@@ -16,12 +16,19 @@ namespace GridBinding.Tests
 {
     public class ProductTests
     {
-        public ProductTests()
+        static ProductTests()
         {
             DbProviderFactories.RegisterFactory("System.Data.SQLite", SQLiteFactory.Instance);
             using (var context = new TelerikEntities())
             {
                 context.ExecuteStoreCommand(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "App_Code", "Northwind.sql")));
+            }
+        }
+
+        public ProductTests()
+        {
+            using (var context = new TelerikEntities())
+            {
                 context.ExecuteStoreCommand("DELETE FROM Products");
             }
         }
