@@ -52,7 +52,7 @@ namespace GridBinding.Models
         {
             get
             {
-                if ((_Products == null))
+                if (_Products == null)
                 {
                     _Products = base.CreateObjectSet<Product>("Products");
                 }
