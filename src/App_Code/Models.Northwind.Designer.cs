@@ -96,7 +96,7 @@ namespace GridBinding.Models
         /// <param name="productID">Initial value of the ProductID property.</param>
         /// <param name="productName">Initial value of the ProductName property.</param>
         /// <param name="discontinued">Initial value of the Discontinued property.</param>
-        public static Product CreateProduct(int id, int productID, global::System.String productName, global::System.Boolean discontinued)
+        public static Product CreateProduct(int id, int productID, string productName, bool discontinued)
         {
             Product product = new Product();
             product.ID = id;
@@ -312,13 +312,13 @@ namespace GridBinding.Models
             }
         }
     
-        private Boolean _Discontinued;
+        private bool _Discontinued;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Boolean Discontinued
+        public bool Discontinued
         {
             get
             {
